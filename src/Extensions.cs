@@ -25,10 +25,10 @@ namespace FunScript.TypeScript
         }
 
         /// <summary>
-        /// The setter emits the same template as the getter, "({0}.modelEvents)", so it reads the
-        /// property and never places the value v into the output.
+        /// The setter emits "({0}.modelEvents = {1})", assigning the value v to the property in
+        /// the output, where the getter emits only the read "({0}.modelEvents)".
         /// </summary>
-        [Microsoft.FSharp.Core.CompilationSourceName("set_modelEvents"), JSEmitInline("({0}.modelEvents)"), Microsoft.FSharp.Core.CompilationArgumentCounts(new int[] { 1, 1 })]
+        [Microsoft.FSharp.Core.CompilationSourceName("set_modelEvents"), JSEmitInline("({0}.modelEvents = {1})"), Microsoft.FSharp.Core.CompilationArgumentCounts(new int[] { 1, 1 })]
         public static void SetModelEvents<TModel>(Marionette.View<TModel> __, object v) where TModel: Backbone.Model
         {
             throw new Exception("never");
@@ -41,10 +41,10 @@ namespace FunScript.TypeScript
         }
 
         /// <summary>
-        /// Like the other setters in this file, the template writes only the read expression, so
-        /// assigning through this member has no effect in the emitted JavaScript.
+        /// Like the other setters in this file, the template writes an assignment of the value, so
+        /// assigning through this member sets collectionEvents in the emitted JavaScript.
         /// </summary>
-        [JSEmitInline("({0}.collectionEvents)"), Microsoft.FSharp.Core.CompilationArgumentCounts(new int[] { 1, 1 }), Microsoft.FSharp.Core.CompilationSourceName("set_collectionEvents")]
+        [JSEmitInline("({0}.collectionEvents = {1})"), Microsoft.FSharp.Core.CompilationArgumentCounts(new int[] { 1, 1 }), Microsoft.FSharp.Core.CompilationSourceName("set_collectionEvents")]
         public static void SetCollectionEvents<TModel>(Marionette.View<TModel> __, object v) where TModel: Backbone.Model
         {
             throw new Exception("never");
@@ -60,7 +60,7 @@ namespace FunScript.TypeScript
             throw new Exception("never");
         }
 
-        [JSEmitInline("({0}.ui)"), Microsoft.FSharp.Core.CompilationArgumentCounts(new int[] { 1, 1 }), Microsoft.FSharp.Core.CompilationSourceName("set_ui")]
+        [JSEmitInline("({0}.ui = {1})"), Microsoft.FSharp.Core.CompilationArgumentCounts(new int[] { 1, 1 }), Microsoft.FSharp.Core.CompilationSourceName("set_ui")]
         public static void SetUi<TModel>(Marionette.View<TModel> __, object v) where TModel: Backbone.Model
         {
             throw new Exception("never");
@@ -84,7 +84,7 @@ namespace FunScript.TypeScript
             throw new Exception("never");
         }
 
-        [JSEmitInline("({0}.el)"), Microsoft.FSharp.Core.CompilationSourceName("set_el"), Microsoft.FSharp.Core.CompilationArgumentCounts(new int[] { 1, 1 })]
+        [JSEmitInline("({0}.el = {1})"), Microsoft.FSharp.Core.CompilationSourceName("set_el"), Microsoft.FSharp.Core.CompilationArgumentCounts(new int[] { 1, 1 })]
         public static void SetEl<TModel>(Marionette.Region<TModel> __, object v) where TModel: Backbone.Model
         {
             throw new Exception("never");
@@ -104,7 +104,7 @@ namespace FunScript.TypeScript
             throw new Exception("never");
         }
 
-        [Microsoft.FSharp.Core.CompilationArgumentCounts(new int[] { 1, 1 }), JSEmitInline("({0}.submodules)"), Microsoft.FSharp.Core.CompilationSourceName("set_submodules")]
+        [Microsoft.FSharp.Core.CompilationArgumentCounts(new int[] { 1, 1 }), JSEmitInline("({0}.submodules = {1})"), Microsoft.FSharp.Core.CompilationSourceName("set_submodules")]
         public static void SetSubmodules<TModel>(Marionette.Module<TModel> __, object v) where TModel: Backbone.Model
         {
             throw new Exception("never");
@@ -120,7 +120,7 @@ namespace FunScript.TypeScript
             throw new Exception("never");
         }
 
-        [JSEmitInline("({0}.stopvoid)"), Microsoft.FSharp.Core.CompilationArgumentCounts(new int[] { 1, 1 }), Microsoft.FSharp.Core.CompilationSourceName("set_stopvoid")]
+        [JSEmitInline("({0}.stopvoid = {1})"), Microsoft.FSharp.Core.CompilationArgumentCounts(new int[] { 1, 1 }), Microsoft.FSharp.Core.CompilationSourceName("set_stopvoid")]
         public static void SetStopvoid<TModel>(Marionette.Module<TModel> __, object v) where TModel: Backbone.Model
         {
             throw new Exception("never");
@@ -140,7 +140,7 @@ namespace FunScript.TypeScript
             throw new Exception("never");
         }
 
-        [JSEmitInline("({0}.ui)"), Microsoft.FSharp.Core.CompilationArgumentCounts(new int[] { 1, 1 }), Microsoft.FSharp.Core.CompilationSourceName("set_ui")]
+        [JSEmitInline("({0}.ui = {1})"), Microsoft.FSharp.Core.CompilationArgumentCounts(new int[] { 1, 1 }), Microsoft.FSharp.Core.CompilationSourceName("set_ui")]
         public static void SetUi<TModel>(Marionette.ItemView<TModel> __, object v) where TModel: Backbone.Model
         {
             throw new Exception("never");
@@ -156,7 +156,7 @@ namespace FunScript.TypeScript
             throw new Exception("never");
         }
 
-        [JSEmitInline("({0}.itemView)"), Microsoft.FSharp.Core.CompilationSourceName("set_itemView"), Microsoft.FSharp.Core.CompilationArgumentCounts(new int[] { 1, 1 })]
+        [JSEmitInline("({0}.itemView = {1})"), Microsoft.FSharp.Core.CompilationSourceName("set_itemView"), Microsoft.FSharp.Core.CompilationArgumentCounts(new int[] { 1, 1 })]
         public static void SetItemView<TModel>(Marionette.CompositeView<TModel> __, object v) where TModel: Backbone.Model
         {
             throw new Exception("never");
@@ -172,7 +172,7 @@ namespace FunScript.TypeScript
             throw new Exception("never");
         }
 
-        [JSEmitInline("({0}.itemViewContainer)"), Microsoft.FSharp.Core.CompilationSourceName("set_itemViewContainer"), Microsoft.FSharp.Core.CompilationArgumentCounts(new int[] { 1, 1 })]
+        [JSEmitInline("({0}.itemViewContainer = {1})"), Microsoft.FSharp.Core.CompilationSourceName("set_itemViewContainer"), Microsoft.FSharp.Core.CompilationArgumentCounts(new int[] { 1, 1 })]
         public static void SetItemViewContainer<TModel>(Marionette.CompositeView<TModel> __, string v) where TModel: Backbone.Model
         {
             throw new Exception("never");
@@ -192,7 +192,7 @@ namespace FunScript.TypeScript
             throw new Exception("never");
         }
 
-        [Microsoft.FSharp.Core.CompilationSourceName("set_itemView"), JSEmitInline("({0}.itemView)"), Microsoft.FSharp.Core.CompilationArgumentCounts(new int[] { 1, 1 })]
+        [Microsoft.FSharp.Core.CompilationSourceName("set_itemView"), JSEmitInline("({0}.itemView = {1})"), Microsoft.FSharp.Core.CompilationArgumentCounts(new int[] { 1, 1 })]
         public static void SetItemView<TModel>(Marionette.CollectionView<TModel> __, object v) where TModel: Backbone.Model
         {
             throw new Exception("never");
@@ -204,7 +204,7 @@ namespace FunScript.TypeScript
             throw new Exception("never");
         }
 
-        [JSEmitInline("({0}.children)"), Microsoft.FSharp.Core.CompilationArgumentCounts(new int[] { 1, 1 }), Microsoft.FSharp.Core.CompilationSourceName("set_children")]
+        [JSEmitInline("({0}.children = {1})"), Microsoft.FSharp.Core.CompilationArgumentCounts(new int[] { 1, 1 }), Microsoft.FSharp.Core.CompilationSourceName("set_children")]
         public static void SetChildren<TModel>(Marionette.CollectionView<TModel> __, object v) where TModel: Backbone.Model
         {
             throw new Exception("never");
@@ -224,7 +224,7 @@ namespace FunScript.TypeScript
             throw new Exception("never");
         }
 
-        [Microsoft.FSharp.Core.CompilationArgumentCounts(new int[] { 1, 1 }), JSEmitInline("({0}.vent)"), Microsoft.FSharp.Core.CompilationSourceName("set_vent")]
+        [Microsoft.FSharp.Core.CompilationArgumentCounts(new int[] { 1, 1 }), JSEmitInline("({0}.vent = {1})"), Microsoft.FSharp.Core.CompilationSourceName("set_vent")]
         public static void SetVent<TModel>(Marionette.Application<TModel> __, Backbone.Wreqr.EventAggregator v) where TModel: Backbone.Model
         {
             throw new Exception("never");
@@ -236,15 +236,15 @@ namespace FunScript.TypeScript
             throw new Exception("never");
         }
 
-        [Microsoft.FSharp.Core.CompilationArgumentCounts(new int[] { 1, 1 }), JSEmitInline("({0}.commands)"), Microsoft.FSharp.Core.CompilationSourceName("set_commands")]
+        [Microsoft.FSharp.Core.CompilationArgumentCounts(new int[] { 1, 1 }), JSEmitInline("({0}.commands = {1})"), Microsoft.FSharp.Core.CompilationSourceName("set_commands")]
         public static void SetCommands<TModel>(Marionette.Application<TModel> __, Backbone.Wreqr.Commands v) where TModel: Backbone.Model
         {
             throw new Exception("never");
         }
 
         /// <summary>
-        /// reqres is the request and response channel; getter and setter share the same emitted
-        /// text, as with vent and commands.
+        /// reqres is the request and response channel; the getter reads it and the setter assigns
+        /// it, as with vent and commands.
         /// </summary>
         [Microsoft.FSharp.Core.CompilationArgumentCounts(new int[] { 1, 0 }), Microsoft.FSharp.Core.CompilationSourceName("get_reqres"), JSEmitInline("({0}.reqres)")]
         public static Backbone.Wreqr.RequestResponse GetReqres<TModel>(Marionette.Application<TModel> n) where TModel: Backbone.Model
@@ -252,7 +252,7 @@ namespace FunScript.TypeScript
             throw new Exception("never");
         }
 
-        [JSEmitInline("({0}.reqres)"), Microsoft.FSharp.Core.CompilationSourceName("set_reqres"), Microsoft.FSharp.Core.CompilationArgumentCounts(new int[] { 1, 1 })]
+        [JSEmitInline("({0}.reqres = {1})"), Microsoft.FSharp.Core.CompilationSourceName("set_reqres"), Microsoft.FSharp.Core.CompilationArgumentCounts(new int[] { 1, 1 })]
         public static void SetReqres<TModel>(Marionette.Application<TModel> __, Backbone.Wreqr.RequestResponse v) where TModel: Backbone.Model
         {
             throw new Exception("never");
@@ -268,7 +268,7 @@ namespace FunScript.TypeScript
             throw new Exception("never");
         }
 
-        [JSEmitInline("({0}.submodules)"), Microsoft.FSharp.Core.CompilationArgumentCounts(new int[] { 1, 1 }), Microsoft.FSharp.Core.CompilationSourceName("set_submodules")]
+        [JSEmitInline("({0}.submodules = {1})"), Microsoft.FSharp.Core.CompilationArgumentCounts(new int[] { 1, 1 }), Microsoft.FSharp.Core.CompilationSourceName("set_submodules")]
         public static void SetSubmodules<TModel>(Marionette.Application<TModel> __, object v) where TModel: Backbone.Model
         {
             throw new Exception("never");
