@@ -19,7 +19,7 @@ namespace FunScript.TypeScript.Example
         {
             var body = (MethodCallExpression)call.Body;
             var template = body.Method.GetCustomAttribute<JSEmitInlineAttribute>().Template;
-            return string.Format(template, body.Arguments.Select(a => (object)((ParameterExpression)a).Name).ToArray());
+            return string.Format(template, body.Arguments.Select(a => ((ParameterExpression)a).Name).ToArray());
         }
 
         public static void Main()
